@@ -188,7 +188,7 @@ namespace pingering
             // The license file must have at least two lines: line one is combined with
             // LicenseEvaluator's key, and the serial derived from that must equal line two. Fewer
             // lines throw out of Load.
-            if (File.Exists(AppPath + @"\seofart.data.dll"))
+            if (File.Exists(AppPath + @"\garnemex.data.dll"))
             {
                 String[] garnemex_data = File.ReadAllLines(Globals.appPath + "\\garnemex.data.dll");
 
@@ -197,6 +197,8 @@ namespace pingering
                     this.Text = "GarneMex | XML-RPC Ping Tool";
                     toolStripMenuItem2.Text = "Product License";
                     Globals.isLicensed = true;
+                    Globals.licenseName = garnemex_data[0].Trim();
+                    Globals.licenseSerial = garnemex_data[1].Trim();
                 }
             }
             else
