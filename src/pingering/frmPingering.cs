@@ -72,10 +72,12 @@ namespace pingering
             }
 
             listPingServices.Items.Clear();
+            Globals.PingServer.Clear();
+            Globals.PingServerResult.Clear();
             for (int ndex = 0; ndex < end_ndex; ndex++)
             {
-                // The check runs on the lowercased line. The list row shows the original text,
-                // while PingServer stores the lowercased form.
+                // The check runs on the lowercased line; the list row and PingServer keep the
+                // original text.
                 if (isValidUrl(ping_service_file[ndex].ToLower().ToString()))
                 {
                     ListViewItem item1 = new ListViewItem();
@@ -86,12 +88,12 @@ namespace pingering
 
                     listPingServices.BackColor = Color.White;
 
-                    Globals.PingServer.Add(ping_service_file[ndex].ToLower().ToString());
+                    Globals.PingServer.Add(ping_service_file[ndex]);
                     Globals.PingServerResult.Add("pending");
                 }
             }
 
-            Globals.totalPingHosts = end_ndex;
+            Globals.totalPingHosts = Globals.PingServer.Count;
             tsslServiceHosts.Text = "Pinger Service Hosts: " + end_ndex + "          ";
         }
 
@@ -234,7 +236,7 @@ namespace pingering
 
                     listURLs.Items.Add(item1);
 
-                    Globals.URLs.Add(txtPingList.Lines[ndex].ToLower().ToString());
+                    Globals.URLs.Add(txtPingList.Lines[ndex].ToString());
                     Globals.resultURL.Add("0");
                 }
             }
@@ -551,6 +553,7 @@ namespace pingering
             if (Globals.reloadServerList == true)
             {
                 Globals.currentPingHosts = 0;
+                Globals.lastNdex = -1;
                 loadPingServiceList();
                 Globals.reloadServerList = false;
             }
@@ -614,11 +617,7 @@ namespace pingering
                 Globals.currentURL = 0;
                 Globals.lastNdex = 0;
                 Globals.URLs.Clear();
-
-                for (int i=0; i < Globals.resultURL.Count; i++)
-                {
-                    Globals.resultURL[i] = "0";
-                }
+                Globals.resultURL.Clear();
 
                 for (int j = 0; j < Globals.PingServerResult.Count; j++)
                 {
