@@ -21,8 +21,8 @@ public static class PingService
 
     private static void Execute(string url, string webName, string webURL)
     {
-        // Every exception, including a timeout or an error status thrown by GetResponse, is
-        // swallowed, so Send never tells its caller whether the ping succeeded.
+        // A timeout or an error status thrown by GetResponse reaches the caller, so a failed
+        // ping can be told from a successful one.
         try
         {
             HttpWebRequest request;
@@ -37,8 +37,14 @@ public static class PingService
 
             request.GetResponse().Close();
         }
-        catch (Exception)
+        catch (WebException ex)
         {
+            // an error status carries its response, which holds the connection until closed
+            if (ex.Response != null)
+            {
+                ex.Response.Close();
+            }
+            throw;
         }
     }
 
@@ -49,7 +55,7 @@ public static class PingService
         using (Stream stream = request.GetRequestStream())
         {
             using (XmlTextWriter xml = new XmlTextWriter(stream, 
-                                                    Encoding.ASCII))
+                                                    Encoding.UTF8))
             {
                 xml.WriteStartDocument();
                 xml.WriteStartElement("methodCall");

@@ -309,8 +309,10 @@ namespace pingering.Tests
         [Test]
         public void PingServiceSend_PostsOnePing()
         {
-            PingService.Send("http://rpc.pingomatic.com/RPC2", "My Post", Url);
-            Assert.That(Pings(), Is.EqualTo(new[] { Ping("rpc.pingomatic.com", "/RPC2") }));
+            PingService.Send("http://rpc.pingomatic.com/RPC2", "Café 日本", Url);
+            Assert.That(Pings(), Is.EqualTo(new[] { "rpc.pingomatic.com\t/RPC2\tCafé 日本\t" + Url }));
+
+            Assert.Throws<WebException>(() => PingService.Send("http://ping.missing.example/", "My Post", Url));
         }
     }
 }

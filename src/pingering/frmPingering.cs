@@ -336,6 +336,15 @@ namespace pingering
 
                 return responseString;
             }
+            catch (WebException ex)
+            {
+                // an error status carries its response, which holds the connection until closed
+                if (ex.Response != null)
+                {
+                    ex.Response.Close();
+                }
+                return "error";
+            }
             catch
             {
                 return "error";
@@ -367,9 +376,7 @@ namespace pingering
             // open the request 
             Stream requestStream = request.GetRequestStream();
             // Disposing the writer closes the request stream before the caller calls GetResponse.
-            // With ASCII encoding, characters outside that range in the title cannot be sent as
-            // written.
-            using (XmlTextWriter xmlWriter = new XmlTextWriter(requestStream, Encoding.ASCII))
+            using (XmlTextWriter xmlWriter = new XmlTextWriter(requestStream, Encoding.UTF8))
             {
                 xmlWriter.WriteStartDocument();
                 xmlWriter.WriteStartElement("methodCall");
