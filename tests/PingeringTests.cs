@@ -159,6 +159,7 @@ namespace pingering.Tests
         public void Ping_SendsEveryServiceTheTitleAndUrl_AndCountsWhatAnswered()
         {
             Start("http://rpc.weblogs.com/RPC2", "http://ping.missing.example/", "not a service", "http://ping.feedburner.com/", "http://rpc.pingomatic.com/");
+            Assert.That(Get<ToolStripStatusLabel>(main, "tsslServiceHosts").Text, Does.StartWith("Pinger Service Hosts: 4 "));
             Ping("");
             Assert.That(shown.Last(), Does.Contain("Nothing to ping!"));
 

@@ -94,7 +94,7 @@ namespace pingering
             }
 
             Globals.totalPingHosts = Globals.PingServer.Count;
-            tsslServiceHosts.Text = "Pinger Service Hosts: " + end_ndex + "          ";
+            tsslServiceHosts.Text = "Pinger Service Hosts: " + Globals.totalPingHosts + "          ";
         }
 
         public static string crawlPageTitle(string url)
