@@ -228,8 +228,8 @@ namespace pingering.Tests
             Assert.That(shown.Last(), Does.Contain("Please enter a name"));
             Assert.That(Directory.GetFiles("schedules"), Is.Empty);
 
-            // the schedule names the current minute: keep clear of its end
-            if (DateTime.Now.Second > 50)
+            // the schedules name the current minute: keep clear of its end
+            if (DateTime.Now.Second > 45)
             {
                 Thread.Sleep((61 - DateTime.Now.Second) * 1000);
             }
@@ -237,11 +237,20 @@ namespace pingering.Tests
             Get<DateTimePicker>(scheduler, "dtpSchedule").Value = DateTime.Now;
             Get<TextBox>(scheduler, "txtPingList").Text = Url;
             Get<Button>(scheduler, "btnSave").PerformClick();
-            Assert.That(File.Exists(Path.Combine("schedules", "Morning.schdl")));
 
             WaitFor(() => shown.Last().Contains(Url + "   (Success Ping: 1)"));
             Assert.That(Directory.GetFiles("schedules").Select(Path.GetFileName), Is.EqualTo(new[] { "Morning.schdlx" }));
             Assert.That(Pings(), Is.EqualTo(new[] { Ping("rpc.weblogs.com", "/RPC2") }));
+
+            // a schedule that comes due during a run waits for the run to end
+            Get<TextBox>(main, "txtPingList").Text = Url;
+            Get<Button>(main, "btnPing").PerformClick();
+            File.WriteAllLines(Path.Combine("schedules", "Noon.schdl"), new[] { "Noon", DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString(), Url });
+            main.initSchedules(null, EventArgs.Empty);
+            Assert.That(File.Exists(Path.Combine("schedules", "Noon.schdl")));
+            WaitFor(() => shown.Count(text => text.Contains(Url + "   (Success Ping: 1)")) == 3);
+            Assert.That(File.Exists(Path.Combine("schedules", "Noon.schdlx")));
+            Assert.That(Pings().Length, Is.EqualTo(3));
         }
 
         [Test]

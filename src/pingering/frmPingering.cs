@@ -820,13 +820,14 @@ namespace pingering
                     // the current culture. The match is at minute resolution, so the file is
                     // renamed to ".schdlx" right away: the new name no longer matches "*.schdl",
                     // and the rest of the minute's ticks cannot fire it again. A schedule whose
-                    // minute passes while the program is not running never fires.
+                    // minute passes while the program is not running, or while a run is in
+                    // progress, never fires.
                     schedule_details = scheduler_detail[1].Trim().ToString();
 
                     DateTime theTime = DateTime.Now;
 
-                    // if schedule is ready to go...
-                    if (schedule_details == theTime.ToShortDateString() + " " + theTime.ToShortTimeString())
+                    // if schedule is ready to go and no run is in progress...
+                    if (bgWorker.IsBusy == false && schedule_details == theTime.ToShortDateString() + " " + theTime.ToShortTimeString())
                     {
                         // clear the ping URL Box!
                         txtPingList.Text = "";
