@@ -422,7 +422,7 @@ namespace pingering
         /// Runs on the BackgroundWorker thread and touches no controls. All progress is handed to
         /// the UI through Globals fields that timerPing_Tick polls. If PingServer is empty, the
         /// first line throws, and the worker passes the exception to RunWorkerCompleted, which
-        /// restores the idle layout.
+        /// restores the idle layout and reports the run as aborted.
         /// </summary>
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -444,9 +444,13 @@ namespace pingering
                     Globals.webAddress = Globals.URLs[next_url].ToString();
                     // Asks the UI tick to reset the host index and rebuild the service rows for
                     // the next URL. It is set before the title fetch so the list is cleared while
-                    // that request runs.
+                    // that request runs; the pings wait until the tick has cleared the flag.
                     Globals.reloadServerList = true;
                     Globals.webTitle = crawlPageTitle(Globals.webAddress);
+                    while (Globals.reloadServerList == true)
+                    {
+                        System.Threading.Thread.Sleep(10);
+                    }
 
                     // send the ping...
                     for (int ndex = 0; ndex < Globals.totalPingHosts; ndex++)
@@ -495,6 +499,12 @@ namespace pingering
             listURLs.Visible = false;
             toggleControls(true);
             toolStripProgressBar3.Style = ProgressBarStyle.Blocks;
+
+            // a run that threw is reported as aborted, not as completed
+            if (e.Error != null)
+            {
+                Globals.isAborted = true;
+            }
 
             // The UI timer sees this flag on its next tick, makes a final status update and shows
             // the summary.
