@@ -17,7 +17,7 @@ namespace pingering
     public partial class frmPingering : Form
     {
         String service_list_file;
-        String AppPath = Directory.GetCurrentDirectory().ToString();
+        String AppPath = Directory.GetCurrentDirectory();
 
         public frmPingering()
         {
@@ -78,7 +78,7 @@ namespace pingering
             {
                 // The check runs on the lowercased line; the list row and PingServer keep the
                 // original text.
-                if (isValidUrl(ping_service_file[ndex].ToLower().ToString()))
+                if (isValidUrl(ping_service_file[ndex].ToLower()))
                 {
                     ListViewItem item1 = new ListViewItem();
                     item1.Text = ping_service_file[ndex];
@@ -129,9 +129,9 @@ namespace pingering
                 // The loop stops one short of the end so that token[ndex + 1] is always in range.
                 for (int ndex = 0; ndex < (token.Length - 1); ndex++)
                 {
-                    if (token[ndex].ToString().ToLower() == "title")
+                    if (token[ndex].ToLower() == "title")
                     {
-                        page_title = token[ndex + 1].ToString();
+                        page_title = token[ndex + 1];
                         break;
                     }
                 }
@@ -168,7 +168,7 @@ namespace pingering
                 page_content = "";
             }
 
-            return page_content.ToString().Trim();
+            return page_content.Trim();
         }
 
         private void frmPingering_Load(object sender, EventArgs e)
@@ -222,7 +222,7 @@ namespace pingering
             // before continuing... be sure to validate the list first!
             for (int ndex = 0; ndex < txtPingList.Lines.Length; ndex++)
             {
-                if (isValidUrl(txtPingList.Lines[ndex].ToLower().ToString()))
+                if (isValidUrl(txtPingList.Lines[ndex].ToLower()))
                 {
                     // this is free only... :P
                     if (Globals.isLicensed == false && ndex > 0)
@@ -231,12 +231,12 @@ namespace pingering
                     }
 
                     ListViewItem item1 = new ListViewItem();
-                    item1.Text = txtPingList.Lines[ndex].ToString();
+                    item1.Text = txtPingList.Lines[ndex];
                     item1.SubItems.Add(" ");
 
                     listURLs.Items.Add(item1);
 
-                    Globals.URLs.Add(txtPingList.Lines[ndex].ToString());
+                    Globals.URLs.Add(txtPingList.Lines[ndex]);
                     Globals.resultURL.Add("0");
                 }
             }
@@ -466,7 +466,7 @@ namespace pingering
                             Globals.webServerAddress = Globals.PingServer[ndex].ToString();
                             String result = sendPing(Globals.webServerAddress, Globals.webTitle, Globals.webAddress);
 
-                            if (result.ToString() == "error")
+                            if (result == "error")
                             {
                                 Globals.PingServerResult[ndex] = "error";
                             }
@@ -832,7 +832,7 @@ namespace pingering
                     // and the rest of the minute's ticks cannot fire it again. A schedule whose
                     // minute passes while the program is not running, or while a run is in
                     // progress, never fires.
-                    schedule_details = scheduler_detail[1].Trim().ToString();
+                    schedule_details = scheduler_detail[1].Trim();
 
                     DateTime theTime = DateTime.Now;
 
